@@ -19,7 +19,7 @@ namespace TallaNia
         static long lTicksCounter;
         static long lCurTicks;
 
-        [DllImport("kernel32.dll ")]//返回高精度计时器到当前值
+        [DllImport("kernel32.dll")]//返回高精度计时器到当前值
         private static extern bool QueryPerformanceCounter(ref long lpPerformanceCount);
 
         [DllImport("kernel32")]//返回计时器频率
