@@ -1135,11 +1135,8 @@ namespace TallaNia
                         SprayDir="背面";
                         SprayFile=FrmCarryPara.VALVARIXMes.sProjNam_B;
                     }
-                    // Date and time come from two separate Now reads, so near midnight they can
-                    // belong to different days.
                     DateTime dt = DateTime.Now;
                     string date = dt.ToString("yyyyMMdd");
-                    dt = DateTime.Now;
                     string time = dt.ToString("HHmmss");
 
                     FrmCarryPara.VALVARIXMes.ResultDataIni(sRecCodeMsg[0], FrmCarryPara.VALVARIXMes.sMITEMNAME, SprayMode, SprayDir, sProjTime[0], Convert.ToString(fProjSpd[iSprayMode]), sProjTime[1], sProjTime[2], FrmCarryPara.VALVARIXMes.sCUSER, date, time, FrmCarryPara.VALVARIXMes.sMUSER, date, time, FrmCarryPara.VALVARIXMes.sRCARD,SprayFile);
@@ -1220,7 +1217,6 @@ namespace TallaNia
 
             DateTime dt = DateTime.Now;
             string date = dt.ToString("yyyyMMdd");
-            dt = DateTime.Now;
             string time = dt.ToString("HHmmss");
             FrmCarryPara.VALVARIXMes.ArmResultDataIni(sRecCodeMsg[0], FrmCarryPara.VALVARIXMes.sMITEMNAME, SprayDir, SprayMode, sProjTime[0], Convert.ToString(fProjSpd[iSprayMode]), sProjTime[1], sProjTime[2], FrmCarryPara.VALVARIXMes.sCUSER, date, time, FrmCarryPara.VALVARIXMes.sMUSER, date, time, msg_text[iArmNo], FrmCarryPara.VALVARIXMes.sErrSprayBeginTime, FrmCarryPara.VALVARIXMes.sErrSprayEndTime, FrmCarryPara.VALVARIXMes.sRCARD, SprayFile);
             int mesret = FrmCarryPara.VALVARIXMes.SprayProgramData();
