@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using MesServer;
+using TallaNia.Example;
 using Xunit;
 
 namespace TallaNia.Tests
@@ -13,7 +14,7 @@ namespace TallaNia.Tests
     public class MesFixture : IDisposable
     {
         public readonly string Url;
-        public readonly string RecordsFile = Path.Combine(Path.GetTempPath(), "TallaNiaRecords.txt");
+        public readonly string RecordsFile = Path.GetTempFileName();
         readonly SdAutoLineService service;
 
         public MesFixture()
@@ -25,7 +26,6 @@ namespace TallaNia.Tests
             string boards = Path.Combine(Path.GetTempPath(), "TallaNiaBoards.csv");
             File.WriteAllLines(boards, new[] { "SPRAYCODE,FRONTSIDE,REVERSESIDE,MITEMNAME,WORKORDER,RCARD", "B100,PROG-T,PROG-B,ITEM-1,WO-1,RC-1",
                 "006050202,T2,B2,ITEM-2,WO-2,RC-2", "006050200,T3,B3,ITEM-3,WO-3,RC-3" });
-            File.Delete(RecordsFile);
             service = new SdAutoLineService("127.0.0.1", port, boards, RecordsFile);
             service.Start();
             Url = "http://127.0.0.1:" + port + "/SdAutoLineService.asmx";
@@ -53,6 +53,7 @@ namespace TallaNia.Tests
         {
             this.mes = mes;
             FrmCarryPara.VALVARIXMes = new LANRINIAMesPara { URL = mes.Url };
+            Program.Connect();
             BgMove.FnSetMsg_Dll = (level, index, write) => messages.Add(index);
             BgMove.FnMesMsg_Dll = (tip, log) => { };
             PbFn_Dll.InitTicks();

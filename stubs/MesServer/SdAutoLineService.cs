@@ -64,16 +64,20 @@ namespace MesServer
                 HttpListenerContext context;
                 try { context = listener.GetContext(); }
                 catch (Exception) { return; }
-                try { Answer(context); }
-                catch (Exception ex) { Console.WriteLine(ex); }
+                ThreadPool.QueueUserWorkItem(state =>
+                {
+                    try { Answer(context); }
+                    catch (Exception ex) { Console.WriteLine(ex); context.Response.Abort(); }
+                });
             }
         }
 
         void Answer(HttpListenerContext context)
         {
-            XElement call;
+            string request;
             using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                call = XDocument.Load(reader).Root.Element(Soap + "Body").Elements().First();
+                request = reader.ReadToEnd();
+            XElement call = XDocument.Parse(request).Root.Element(Soap + "Body").Elements().First();
             string operation = call.Name.LocalName, result;
             if (operation == "GetSprayProgram")
             {
@@ -110,6 +114,7 @@ namespace MesServer
             XDocument envelope = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body)));
             byte[] bytes = new UTF8Encoding(false).GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
             context.Response.StatusCode = status;
+            context.Response.KeepAlive = false;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
