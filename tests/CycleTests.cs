@@ -30,6 +30,8 @@ namespace TallaNia.Tests
             bg.WorkMode_dll(0);
             bg.PauseFlag_dll(false);
             bg.CarryAxisEn_dll(false);
+            bg.EndScanCodeFlg_dll(false);
+            bg.RstScanCodeFlg_dll();
             bg.chkArmTimFlg = false;
             bg.iCarryOneCase = bg.iVALVARIXMesCase = 0;
             bg.StartThread();

@@ -84,21 +84,6 @@ namespace TallaNia.Tests
             Assert.Equal(0, bg.iVALVARIXMesCase);
         }
 
-        [Theory]
-        [InlineData(1, 0, 60)]
-        [InlineData(0, -1, 26)]
-        public void ANonJsonCheckInReplySkipsTheBoardOrAlarms(int mesArmType, int mesCase, int carryCase)
-        {
-            FrmCarryPara.VALVARIXMes.iMesArmType = mesArmType;
-            bg.iCarryOneCase = 26;
-            bg.RecCodeMsg_dll(new[] { "UNKNOWN", "" });
-            bg.iVALVARIXMesCase = 1;
-            bg.VALVARIXMes();
-            Assert.Equal(mesCase, bg.iVALVARIXMesCase);
-            Assert.Equal(carryCase, bg.iCarryOneCase);
-            Assert.Equal(mesArmType == 0 ? new[] { 2157 } : new int[0], messages);
-        }
-
         [Fact]
         public void AnUnreachableServerRaises2156()
         {
@@ -131,18 +116,20 @@ namespace TallaNia.Tests
         }
 
         [Theory]
-        [InlineData(1, 0, 60)]
-        [InlineData(0, -1, 30)]
-        public void AnNgResultReplySkipsTheBoardOrAlarms(int mesArmType, int mesCase, int carryCase)
+        [InlineData(1, 25, 1)]
+        [InlineData(1, 25, 0)]
+        [InlineData(10, 30, 1)]
+        [InlineData(10, 30, 0)]
+        public void AnNgReplyToCheckInOrReportSkipsTheBoardOrAlarms(int request, int waitingStep, int mesArmType)
         {
             FrmCarryPara.VALVARIXMes.iMesArmType = mesArmType;
-            bg.iCarryOneCase = 30;
+            bg.iCarryOneCase = waitingStep;
             bg.RecCodeMsg_dll(new[] { "UNKNOWN", "" });
-            bg.iVALVARIXMesCase = 10;
+            bg.iVALVARIXMesCase = request;
             bg.VALVARIXMes();
-            Assert.Equal(mesCase, bg.iVALVARIXMesCase);
-            Assert.Equal(carryCase, bg.iCarryOneCase);
-            Assert.Equal(mesArmType == 0 ? new[] { 2157 } : new int[0], messages);
+            Assert.Equal(mesArmType > 0 ? 0 : -1, bg.iVALVARIXMesCase);
+            Assert.Equal(mesArmType > 0 ? 60 : waitingStep, bg.iCarryOneCase);
+            Assert.Equal(mesArmType > 0 ? new int[0] : new[] { 2157 }, messages);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using BgClass;
 using Xunit;
 
@@ -43,6 +44,22 @@ namespace TallaNia.Tests
             PbFn_Dll.SetMoveMsg("轨道测试消息");
             string log = Bg.strAlmFilePath + System.DateTime.Now.ToString("yyMMdd") + ".txt";
             Assert.Contains("轨道测试消息", File.ReadAllText(log));
+        }
+
+        [Fact]
+        public void GetDgvVisibleHeightFitsTheGridToItsVisibleRows()
+        {
+            using (DataGridView grid = new DataGridView { ColumnHeadersHeight = 30, Height = 500, AllowUserToAddRows = false })
+            {
+                grid.Columns.Add("a", "a");
+                Assert.Equal(0, PbFn_Dll.GetDgvVisibleHeight(grid));
+                Assert.Equal(500, grid.Height);
+                grid.RowTemplate.Height = 22;
+                grid.RowCount = 3;
+                grid.Rows[1].Visible = false;
+                Assert.Equal(30 + 44 + 3, PbFn_Dll.GetDgvVisibleHeight(grid));
+                Assert.Equal(77, grid.Height);
+            }
         }
     }
 }
