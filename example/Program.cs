@@ -82,8 +82,9 @@ namespace TallaNia.Example
             if (words.Length == 0) return "";
             if (words[0] == "in")
             {
-                card.SetInput(int.Parse(words[1]), words[2] == "1");
-                return "in " + words[1] + " = " + card.Inputs[int.Parse(words[1])];
+                int input = int.Parse(words[1]);
+                card.SetInput(input, words[2] == "1");
+                return "in " + input + " = " + card.Inputs[input];
             }
             if (words[0] == "show")
             {

@@ -23,7 +23,7 @@ namespace CardStub
 
         public bool ReadBit(int index, float time, int sign)
         {
-            return Inputs[index] == sign;
+            return ReadBit2(index, sign);
         }
 
         public bool ReadBit2(int index, int sign)

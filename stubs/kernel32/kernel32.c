@@ -190,6 +190,8 @@ long WritePrivateProfileString(const wchar16 *section, const wchar16 *key, const
         memmove(lines + end_line + 1, lines + end_line, (n - end_line) * sizeof *lines);
         lines[end_line] = entry;
         n++;
+    } else {
+        free(entry);
     }
     FILE *f = fopen(path, "wb");
     if (f) {
