@@ -53,6 +53,7 @@ namespace TallaNia
                     string dest = SaveDirPath + "\\" + Path.GetFileName(file); ;
 
                     File.Copy(file, dest, true);//覆盖移动
+                    iRet++;
                 }
                 //得到原目录下的所有文件夹
                 string[] folders = Directory.GetDirectories(SourceDirPath);

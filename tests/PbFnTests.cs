@@ -29,7 +29,7 @@ namespace TallaNia.Tests
             File.WriteAllText(Path.Combine(root, "src", "a.txt"), "a");
             File.WriteAllText(Path.Combine(root, "src", "sub", "b.txt"), "b");
 
-            PbFn_Dll.DirectoryCopy(Path.Combine(root, "src"), Path.Combine(root, "dst"));
+            Assert.Equal(2, PbFn_Dll.DirectoryCopy(Path.Combine(root, "src"), Path.Combine(root, "dst")));
             Assert.Equal("a", File.ReadAllText(Path.Combine(root, "dst", "a.txt")));
             Assert.Equal("b", File.ReadAllText(Path.Combine(root, "dst", "sub", "b.txt")));
 
