@@ -49,8 +49,8 @@ namespace TallaNia
         public string sRCARD = "";//流程卡号
 
         /// <summary>
-        /// The client is created lazily on first use and then reused. URL changes made after that
-        /// point are not picked up.
+        /// The client is created lazily on first use and then reused until a call fails, when it is
+        /// dropped and the next call creates a new one. URL changes made while it is kept are not picked up.
         /// </summary>
         VALVARIX.SdAutoLineServiceSoapClient MesClient = null;
 
@@ -122,6 +122,8 @@ namespace TallaNia
             {
                 strRet = "ERR";
                 FrmCarryPara.bg_move.MesLog("CheckIn:", "ERR");
+                if (MesClient != null) MesClient.Abort();
+                MesClient = null;
                 iRet = -2;
             }
 
@@ -261,6 +263,8 @@ namespace TallaNia
                 returnString = "ERR";
                 iRet = -2;
                 FrmCarryPara.bg_move.MesLog("CheckOut:", "ERR");
+                if (MesClient != null) MesClient.Abort();
+                MesClient = null;
             }
 
             return iRet;       //ERP有返回才会返回零
