@@ -222,6 +222,7 @@ namespace TallaNia
 						// The answer is read from the static result only after ShowDialog returns.
 						// The first choice maps to index 0.
 						bg_move.iCarryMidResponse = frmSelectItem.iChoicesRet;
+						frmItem.Dispose();
 						GC.Collect();
 					}
 
@@ -237,6 +238,7 @@ namespace TallaNia
 						frmItem.ShowDialog();
 
 						bg_move.iCarryOutResponse = frmSelectItem.iChoicesRet;
+						frmItem.Dispose();
 						GC.Collect();
 					}
 				}

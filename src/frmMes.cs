@@ -163,7 +163,7 @@ namespace TallaNia
                 dgvVALVARIXMesPara.Rows[5].Cells[2].Value = "更新日期";
                 dgvVALVARIXMesPara.Rows[6].Cells[0].Value = "MTIME";
                 dgvVALVARIXMesPara.Rows[6].Cells[1].Value = FrmCarryPara.VALVARIXMes.sMTIME;
-                dgvVALVARIXMesPara.Rows[6].Cells[2].Value = "更新日期";
+                dgvVALVARIXMesPara.Rows[6].Cells[2].Value = "更新时间";
 
             }
             catch (Exception ex)
