@@ -172,8 +172,7 @@ namespace TallaNia
                     if (srop_flg && iCarryOneCase == 0)
                     {
                         srop_flg = false;
-                        DateTime dt = DateTime.Now;
-                        FrmCarryPara.VALVARIXMes.sErrSprayBeginTime = dt.ToString("yyyy-MM-dd HH:mm:ss");
+                        FrmCarryPara.VALVARIXMes.sErrSprayBeginTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     }
 
                     // The end time is stamped and the alarm report sent only while a sequence runs
@@ -182,8 +181,7 @@ namespace TallaNia
                     if (iCarryOneCase > 0 && chkArmTimFlg && !srop_flg)
                     {
                         chkArmTimFlg = false;
-                        DateTime dt = DateTime.Now;
-                        FrmCarryPara.VALVARIXMes.sErrSprayEndTime = dt.ToString("yyyy-MM-dd HH:mm:ss");
+                        FrmCarryPara.VALVARIXMes.sErrSprayEndTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         MesArm();
                     }
 
@@ -387,12 +385,11 @@ namespace TallaNia
             System.Text.StringBuilder s = new System.Text.StringBuilder(200);
             index_key = key;
             GetPrivateProfileString(Section, key, "", s, 200, filename);
-            String[] aut;
-            aut = s.ToString().Split('%');
+            String[] aut = s.ToString().Split('%');
 
             if (aut[0] != "")
             {
-                return aut[0].ToString();
+                return aut[0];
             }
             else
             {

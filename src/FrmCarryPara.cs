@@ -36,11 +36,11 @@ namespace TallaNia
 				bg_move.sys_para.iCarrtType_up = this.cmbCarryType_up.SelectedIndex;
 				// The track 1 speeds live in axis_arr[3]. Text the operator types is parsed with
 				// the current culture, so a non-number throws and leaves later fields unchanged.
-				bg_move.axis_arr[3].fStartSpdAxis01 = (float)Convert.ToSingle(cmbStartSpdAxis01.Text);
-				bg_move.axis_arr[3].fAddSpdAxis01 = (float)Convert.ToSingle(cmbAddSpdAxis01.Text);
-				bg_move.axis_arr[3].fLSpdAxis01 = (float)Convert.ToSingle(cmbLSpdAxis01.Text);
-				bg_move.axis_arr[3].fMSpdAxis01 = (float)Convert.ToSingle(cmbMSpdAxis01.Text);
-				bg_move.axis_arr[3].fHSpdAxis01 = (float)Convert.ToSingle(cmbHSpdAxis01.Text);
+				bg_move.axis_arr[3].fStartSpdAxis01 = Convert.ToSingle(cmbStartSpdAxis01.Text);
+				bg_move.axis_arr[3].fAddSpdAxis01 = Convert.ToSingle(cmbAddSpdAxis01.Text);
+				bg_move.axis_arr[3].fLSpdAxis01 = Convert.ToSingle(cmbLSpdAxis01.Text);
+				bg_move.axis_arr[3].fMSpdAxis01 = Convert.ToSingle(cmbMSpdAxis01.Text);
+				bg_move.axis_arr[3].fHSpdAxis01 = Convert.ToSingle(cmbHSpdAxis01.Text);
 				bg_move.axis_arr[3].iDir = this.cmbAxisDir01.SelectedIndex;
 				bg_move.sys_para.fCarryMidDly = Convert.ToSingle(cmbCarryMidDly.Text);
 				bg_move.sys_para.fCarryOutDly = Convert.ToSingle(cmbCarryOutDly.Text);
@@ -118,21 +118,21 @@ namespace TallaNia
 				try
 				{
 					//传送轨道参数
-					bg_move.sys_para.iUseAxisNum = (int)Convert.ToInt32(FrmCarryPara.GetContentValue(path, "PublicSet", "iUseAxisNum", "0"));
-					bg_move.sys_para.iCarrtType_up = (int)Convert.ToInt32(FrmCarryPara.GetContentValue(path, "PublicSet", "iCarrtType_up", "0"));
+					bg_move.sys_para.iUseAxisNum = Convert.ToInt32(FrmCarryPara.GetContentValue(path, "PublicSet", "iUseAxisNum", "0"));
+					bg_move.sys_para.iCarrtType_up = Convert.ToInt32(FrmCarryPara.GetContentValue(path, "PublicSet", "iCarrtType_up", "0"));
 					// The axis_arr[3] entry is created before its fields are written, because they
 					// would throw on null.
 					if (bg_move.axis_arr[3] == null) bg_move.axis_arr[3] = new AxisPara();
-					bg_move.axis_arr[3].fStartSpdAxis01 = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fStartSpdAxis01", "0"));
-					bg_move.axis_arr[3].fAddSpdAxis01 = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fAddSpdAxis01", "0"));
-					bg_move.axis_arr[3].fLSpdAxis01 = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fLSpdAxis01", "0"));
-					bg_move.axis_arr[3].fMSpdAxis01 = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fMSpdAxis01", "0"));
-					bg_move.axis_arr[3].fHSpdAxis01 = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fHSpdAxis01", "0"));
+					bg_move.axis_arr[3].fStartSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fStartSpdAxis01", "0"));
+					bg_move.axis_arr[3].fAddSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fAddSpdAxis01", "0"));
+					bg_move.axis_arr[3].fLSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fLSpdAxis01", "0"));
+					bg_move.axis_arr[3].fMSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fMSpdAxis01", "0"));
+					bg_move.axis_arr[3].fHSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fHSpdAxis01", "0"));
 					bg_move.axis_arr[3].iDir = Convert.ToInt16(FrmCarryPara.GetContentValue(path, "PublicSet", "iDir", "0"));
-					bg_move.sys_para.fCarryMidDly = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryMidDly", "0.5"));
-					bg_move.sys_para.fCarryOutDly = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryOutDly", "0.5"));
-					bg_move.sys_para.fCarryInOtm = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryInOtm", "30"));
-					bg_move.sys_para.fCarryOutOtm = (float)Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryOutOtm", "30"));
+					bg_move.sys_para.fCarryMidDly = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryMidDly", "0.5"));
+					bg_move.sys_para.fCarryOutDly = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryOutDly", "0.5"));
+					bg_move.sys_para.fCarryInOtm = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryInOtm", "30"));
+					bg_move.sys_para.fCarryOutOtm = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryOutOtm", "30"));
 				}
 				catch (Exception ex) { PbFn_Dll.SetTryMsg(ex, null); }
 			}
@@ -161,7 +161,7 @@ namespace TallaNia
 			GetPrivateProfileString(Section, key, "", temp, 200, filename);
 			// Only the text before the first '%' is returned, so anything after a '%' in the INI
 			// value is dropped. Values longer than the 200-character buffer come back truncated.
-			return temp.ToString().Split('%')[0].ToString();
+			return temp.ToString().Split('%')[0];
 		}
 		/// <summary>
 		///  读取指定配置文件数据，值为空时返回默认值
@@ -176,7 +176,7 @@ namespace TallaNia
 			// to the caller's default. For example, a missing CarryInOtm becomes "30".
 			if (strReturn[0] != "")
 			{
-				return strReturn[0].ToString();
+				return strReturn[0];
 			}
 			else
 			{

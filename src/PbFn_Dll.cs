@@ -50,7 +50,7 @@ namespace TallaNia
                 string[] files = Directory.GetFiles(SourceDirPath);
                 foreach (string file in files)
                 {
-                    string dest = SaveDirPath + "\\" + Path.GetFileName(file); ;
+                    string dest = SaveDirPath + "\\" + Path.GetFileName(file);
 
                     File.Copy(file, dest, true);//覆盖移动
                     iRet++;
@@ -148,7 +148,7 @@ namespace TallaNia
                 if (strMsg != null)
                     strLineMsg += "\r\n" + strMsg;
                 // Opened in append mode, so entries from the same day collect in one file.
-                StreamWriter sr = new StreamWriter(BgClass.Bg.strLogTryPath + dtTime.AddDays(0).ToString("yyMMdd") + ".txt", true) { AutoFlush = true };
+                StreamWriter sr = new StreamWriter(BgClass.Bg.strLogTryPath + dtTime.ToString("yyMMdd") + ".txt", true) { AutoFlush = true };
                 sr.WriteLine(strLineMsg);
                 sr.Close();
 
@@ -182,7 +182,7 @@ namespace TallaNia
                              dtTime.ToString("HH:mm:ss");
                 if (strMsg != null)
                     strLineMsg += "\r\n" + strMsg;
-                StreamWriter sr = new StreamWriter(BgClass.Bg.strAlmFilePath + dtTime.AddDays(0).ToString("yyMMdd") + ".txt", true) { AutoFlush = true };
+                StreamWriter sr = new StreamWriter(BgClass.Bg.strAlmFilePath + dtTime.ToString("yyMMdd") + ".txt", true) { AutoFlush = true };
                 sr.WriteLine(strLineMsg);
                 sr.Close();
 

@@ -41,7 +41,7 @@ namespace TallaNia
             // Values longer than the 200-character buffer come back truncated.
             GetPrivateProfileString(Section, key, "", temp, 200, filename);
             string[] value = temp.ToString().Split('%');
-            return value[0].ToString();
+            return value[0];
 
 
         }
@@ -60,9 +60,9 @@ namespace TallaNia
             // The check is on value[0] only, so "%x" gives the default, not "".
             if (value[0] != "")
             {
-                return value[0].ToString();
+                return value[0];
             }
-            else { return defautvalue; };
+            else { return defautvalue; }
         }
         public frmMes()
         {
@@ -225,9 +225,7 @@ namespace TallaNia
 
         private void btnTest01_Click(object sender, EventArgs e)
         {
-           string casno = "";
-            casno = "006050202";
-            FrmCarryPara.VALVARIXMes.GetSprayProgram(casno);
+            FrmCarryPara.VALVARIXMes.GetSprayProgram("006050202");
         }
 
         private void btnTest02_Click(object sender, EventArgs e)
