@@ -14,7 +14,7 @@ namespace TallaNia
 		static extern long WritePrivateProfileString(string section, string key, string val, string filepath);
 		[DllImport("kernel32", CharSet = CharSet.Unicode)]
 		private static extern int GetPrivateProfileString(string section, string key,
-			string txtFLAOdef, System.Text.StringBuilder retval, int size, string filePath);
+			string def, System.Text.StringBuilder retval, int size, string filePath);
 
 
 		public static BgMove bg_move = new BgMove();

@@ -2,7 +2,6 @@ using BgClass;
 using System;
 using System.Runtime.InteropServices;
 using System.Net.Sockets;
-using System.Runtime.InteropServices;
 using System.IO;
 using System.Windows.Forms;
 

@@ -22,7 +22,7 @@ namespace TallaNia
         public static string index_key;
 
         [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
-        private static extern int GetPrivateProfileString(string section, string key, string txtFLAOdef, System.Text.StringBuilder retval, int size, string filePath);
+        private static extern int GetPrivateProfileString(string section, string key, string def, System.Text.StringBuilder retval, int size, string filePath);
         //写value值
         private static void SetContentValue(string filename, string section, string key, string val)
         {
