@@ -91,7 +91,7 @@ namespace TallaNia
         public int iVALVARIXMesCase;
         public long lVALVARIXMesTime;
 
-        public AxisPara[] axis_arr = new AxisPara[8];
+        public AxisPara[] axis_arr = new AxisPara[AXIS.AXIS_NUM];
 
         public void Execute()
         {
@@ -127,9 +127,9 @@ namespace TallaNia
                         // When iCarrtType_up is 2, the conveyor is driven by output bit 106. Any
                         // other value is used as the axis number and indexes axis_arr, so it must
                         // lie between 0 and 7.
-                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                         {
-                            FnWriteBit(106, 1);
+                            FnWriteBit(OUT.CARRY_MID_GO, OUT.ON);
                         }
                         else
                         {
@@ -273,9 +273,9 @@ namespace TallaNia
                 // state machines wherever they were.
                 iCarryOneCase = 200;
                 iVALVARIXMesCase = 200;
-                if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                 {
-                    FnWriteBit(106, 0);
+                    FnWriteBit(OUT.CARRY_MID_GO, OUT.OFF);
                 }
                 else
                 {
@@ -283,8 +283,8 @@ namespace TallaNia
                     FnDecStop_Dll(axis);
                 }
 
-                FnWriteBit(110, 0);
-                FnWriteBit(111, 0);
+                FnWriteBit(OUT.HAVE_BOARD, OUT.OFF);
+                FnWriteBit(OUT.NEED_BOARD, OUT.OFF);
             }
             catch (Exception ex)
             {
@@ -449,29 +449,29 @@ namespace TallaNia
                     bStartGunRunFlg = false;
                     bGlueFinshFlg = false;
                     chkScanFlg = false;
-                    FnWriteBit(110, 0);
-                    FnWriteBit(111, 0);
+                    FnWriteBit(OUT.HAVE_BOARD, OUT.OFF);
+                    FnWriteBit(OUT.NEED_BOARD, OUT.OFF);
                     // Sensor 122 on at start means a board is already at the middle, so the
                     // operator is asked what to do with it (message 910).
-                    if (FnReadBit(122, 0, 0) == true)
+                    if (FnReadBit(IN.CARRY_MID_STOP, 0, IN.ON) == true)
                     {
                         iCarryMidAskDiglog = 1;
                         iCarryMidResponse = 0;
                         iCarryOneCase++;
-                        FnSetMsg_Dll(13, 910,true);
+                        FnSetMsg_Dll(LEVEL.SHOM_MSG, (int)MSG.FIX_HAVE_PRO,true);
                     }
                     else
                     {
-                        if (FnReadBit(125, 0, 0) == true)
+                        if (FnReadBit(IN.CARRY_OUT_DOOR, 0, IN.ON) == true)
                         {
                             // Bit 125 is read twice in a row. Only two consecutive true reads lead
                             // to the carry-out question (message 911).
-                            if (FnReadBit(125, 0, 0) == true)
+                            if (FnReadBit(IN.CARRY_OUT_DOOR, 0, IN.ON) == true)
                             {
                                 iCarryOutAskDiglog = 1;
                                 iCarryOutResponse = 0;
                                 iCarryOneCase = 3;
-                                FnSetMsg_Dll(13, 911,true);
+                                FnSetMsg_Dll(LEVEL.SHOM_MSG, (int)MSG.OUT_HAVE_PRO,true);
                             }
                             else
                             {
@@ -490,10 +490,10 @@ namespace TallaNia
                     // sequence. 0 keeps waiting.
                     if (iCarryMidResponse == 1)
                     {
-                        FnWriteBit(101, 1);
-                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                        FnWriteBit(OUT.CARRY_MID_CYLI, OUT.ON);
+                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                         { 
-                            FnWriteBit(106, 1);
+                            FnWriteBit(OUT.CARRY_MID_GO, OUT.ON);
                             bEndGlueOutFlg = true;
                             lCarryOneTime = PbFn_Dll.GetCurTicks();
                             iCarryOneCase = 18;
@@ -521,7 +521,7 @@ namespace TallaNia
                     }
                     else if (iCarryMidResponse == 3)
                     {
-                        FnSetMsg_Dll(3, 910,true);
+                        FnSetMsg_Dll(LEVEL.HAND_STOP, (int)MSG.FIX_HAVE_PRO,true);
                         iCarryOneCase = 0;
                     }
                     break;
@@ -529,14 +529,14 @@ namespace TallaNia
                 case 3:
                     if (iCarryOutResponse == 1)
                     {
-                        FnWriteBit(110, 1);
-                        FnWriteBit(120, 0);
-                        FnWriteBit(101, 0);
+                        FnWriteBit(OUT.HAVE_BOARD, OUT.ON);
+                        FnWriteBit(OUT.CARRY_DOWN_CYLI, OUT.OFF);
+                        FnWriteBit(OUT.CARRY_MID_CYLI, OUT.OFF);
                         iCarryOneCase = 60;
                     }
                     else if (iCarryOutResponse == 2)
                     {
-                        FnSetMsg_Dll(3, 911, true);
+                        FnSetMsg_Dll(LEVEL.HAND_STOP, (int)MSG.OUT_HAVE_PRO, true);
                         iCarryOneCase = 0;
                     }
                     break;
@@ -547,18 +547,18 @@ namespace TallaNia
                     if (pause_flag == false)
                     {
                         iCarryOneCase = 10;
-                        FnSetMsg_Dll(13, 915, true);
+                        FnSetMsg_Dll(LEVEL.SHOM_MSG, (int)MSG.WAIT_PRO_IN, true);
                     }
                     break;
 
                 case 10:
                     chkScanFlg = false;
-                    FnWriteBit(111, 1);
+                    FnWriteBit(OUT.NEED_BOARD, OUT.ON);
                     iCarryOneCase++;
                     break;
 
                 case 11:
-                    if (FnReadBit(120, 0, 0) == true || FnReadBit(126, 0, 0) == true)
+                    if (FnReadBit(IN.CARRY_IN_DOOR, 0, IN.ON) == true || FnReadBit(IN.HAVE_BOARD, 0, IN.ON) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
@@ -571,7 +571,7 @@ namespace TallaNia
                     // for a fresh edge.
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit2(120,0) == true || FnReadBit2(126,0) == true)
+                        if (FnReadBit2(IN.CARRY_IN_DOOR, IN.ON) == true || FnReadBit2(IN.HAVE_BOARD, IN.ON) == true)
                         {
                             iCarryOneCase++;
                         }
@@ -586,15 +586,15 @@ namespace TallaNia
                     break;
 
                 case 13:
-                    FnWriteBit(101, 1);
-                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                    FnWriteBit(OUT.CARRY_MID_CYLI, OUT.ON);
+                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                     {
-                        FnWriteBit(106, 1);
+                        FnWriteBit(OUT.CARRY_MID_GO, OUT.ON);
                         // Only work mode 3 starts a scan during carry-in. chkScanFlg then makes
                         // step 23 wait for the scan end in step 24.
                         if (iworkmode == 3)
                         {
-                            iScanCodeType = 3;
+                            iScanCodeType = ScanCodeType.StringCutFile;
                             bStartScanCodeFlg = true;
                             chkScanFlg = true;
                         }
@@ -612,7 +612,7 @@ namespace TallaNia
                             FnContinueMove_Dll(axis, axis_arr[axis].iDir);
                             if (iworkmode == 3)
                             {
-                                iScanCodeType = 3;
+                                iScanCodeType = ScanCodeType.StringCutFile;
                                 bStartScanCodeFlg = true;
                                 chkScanFlg = true;
                             }
@@ -623,14 +623,14 @@ namespace TallaNia
                     break;
 
                 case 14:
-                    if (FnReadBit(120, 0, 0) == true)
+                    if (FnReadBit(IN.CARRY_IN_DOOR, 0, IN.ON) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
                     }
                     else if (PbFn_Dll.GetCurTicks() > lCarryOneTime + FrmCarryPara.bg_move.sys_para.fCarryInOtm*1000)
                     {
-                        FnSetMsg_Dll(2, 905,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.BOARD_IN_OTM,true);
                         iCarryOneCase = 0;
                     }
                     break;
@@ -638,10 +638,10 @@ namespace TallaNia
                 case 15:
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit2(120,0) == true)
+                        if (FnReadBit2(IN.CARRY_IN_DOOR, IN.ON) == true)
                         {
                             bEndGlueOutFlg = true;
-                            FnWriteBit(111, 0);
+                            FnWriteBit(OUT.NEED_BOARD, OUT.OFF);
                             lCarryOneTime = PbFn_Dll.GetCurTicks();
                             iCarryOneCase++;
                         }
@@ -653,16 +653,16 @@ namespace TallaNia
                     break;
 
                 case 16:
-                    // The third argument is 1 here, so this waits on the opposite sensor state
-                    // from step 14, the board passing sensor 120.
-                    if (FnReadBit(120, 0, 1) == true)
+                    // The third argument is IN.OFF here, so this waits on the opposite sensor
+                    // state from step 14, the board passing sensor 120.
+                    if (FnReadBit(IN.CARRY_IN_DOOR, 0, IN.OFF) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
                     }
                     else if (PbFn_Dll.GetCurTicks() > lCarryOneTime + FrmCarryPara.bg_move.sys_para.fCarryInOtm*1000)
                     {
-                        FnSetMsg_Dll(2, 905,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.BOARD_IN_OTM,true);
                         iCarryOneCase = 0;
                     }
                     break;
@@ -670,7 +670,7 @@ namespace TallaNia
                 case 17:
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit2(120,1) == true)
+                        if (FnReadBit2(IN.CARRY_IN_DOOR, IN.OFF) == true)
                         {
                             iCarryOneCase++;
                             lCarryOneTime = PbFn_Dll.GetCurTicks();
@@ -683,14 +683,14 @@ namespace TallaNia
                     break;
 
                 case 18:
-                    if (FnReadBit(122, 0, 0) == true)
+                    if (FnReadBit(IN.CARRY_MID_STOP, 0, IN.ON) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
                     }
                     else if (PbFn_Dll.GetCurTicks() > lCarryOneTime + FrmCarryPara.bg_move.sys_para.fCarryInOtm*1000)
                     {
-                        FnSetMsg_Dll(2, 905,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.BOARD_IN_OTM,true);
                         iCarryOneCase = 0;
                     }
                     break;
@@ -698,7 +698,7 @@ namespace TallaNia
                 case 19:
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit2(122,0) == true)
+                        if (FnReadBit2(IN.CARRY_MID_STOP, IN.ON) == true)
                         {
                             lCarryOneTime = PbFn_Dll.GetCurTicks();
                             iCarryOneCase = 22;
@@ -711,7 +711,7 @@ namespace TallaNia
                     break;
 
                 case 22:
-                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
@@ -735,16 +735,16 @@ namespace TallaNia
                     // after the middle sensor confirms.
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + FrmCarryPara.bg_move.sys_para.fCarryMidDly*1000)
                     {
-                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                         {
-                            FnWriteBit(106, 0);
+                            FnWriteBit(OUT.CARRY_MID_GO, OUT.OFF);
                         }
                         else
                         {
                             axis = FrmCarryPara.bg_move.sys_para.iCarrtType_up;
                             FnDecStop_Dll(axis);
                         }
-                        FnWriteBit(120, 1);
+                        FnWriteBit(OUT.CARRY_DOWN_CYLI, OUT.ON);
                         if (chkScanFlg == true)
                         {
                             chkScanFlg = false;
@@ -764,7 +764,7 @@ namespace TallaNia
                         bEndScanCodeFlg = false;
                         // Only sRecCodeMsg[0] is used, as the code for the message and for every
                         // report call.
-                        FnSetMsgStr_Dll(13, sRecCodeMsg[0].ToString(), true);
+                        FnSetMsgStr_Dll(LEVEL.SHOM_MSG, sRecCodeMsg[0].ToString(), true);
                         if (bMesEnFlg == true)
                         {
                             iVALVARIXMesCase = 1;
@@ -777,7 +777,7 @@ namespace TallaNia
                     }
                     else if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 5000)
                     {
-                        FnSetMsg_Dll(2, 904,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.KEYENCE_FIND_CODE_OTM,true);
                     }
                     break;
 
@@ -794,7 +794,7 @@ namespace TallaNia
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 100)
                     {
                         bStartGunRunFlg = true;
-                        FnSetMsg_Dll(10, 953,true);
+                        FnSetMsg_Dll(LEVEL.WORK_RUN, (int)MSG.WORK_JOB,true);
                         iCarryOneCase++;
                     }
                     break;
@@ -806,8 +806,8 @@ namespace TallaNia
                     {
                         bEndGlueOutFlg = false;
                         bGlueFinshFlg = false;
-                        FnWriteBit(120, 0);
-                        FnWriteBit(101, 0);
+                        FnWriteBit(OUT.CARRY_DOWN_CYLI, OUT.OFF);
+                        FnWriteBit(OUT.CARRY_MID_CYLI, OUT.OFF);
                         if (bMesEnFlg == true)
                         {
                             iVALVARIXMesCase = 10;
@@ -828,11 +828,11 @@ namespace TallaNia
                     break;
 
                 case 60:
-                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                     {
-                        FnWriteBit(106, 1);
-                        FnWriteBit(120, 0);
-                        FnWriteBit(101, 0);
+                        FnWriteBit(OUT.CARRY_MID_GO, OUT.ON);
+                        FnWriteBit(OUT.CARRY_DOWN_CYLI, OUT.OFF);
+                        FnWriteBit(OUT.CARRY_MID_CYLI, OUT.OFF);
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
                     }
@@ -842,8 +842,8 @@ namespace TallaNia
                         FnGetStatus_Dll(axis, out stat);
                         if (stat == 0)
                         {
-                            FnWriteBit(120, 0);
-                            FnWriteBit(101, 0);
+                            FnWriteBit(OUT.CARRY_DOWN_CYLI, OUT.OFF);
+                            FnWriteBit(OUT.CARRY_MID_CYLI, OUT.OFF);
                             FnSetCommandPos_Dll(axis, 0);
                             FnSetAxisSpeed_Dll(axis, axis_arr[axis].fStartSpdAxis01, axis_arr[axis].fAddSpdAxis01, axis_arr[axis].fHSpdAxis01);
                             FnContinueMove_Dll(axis, axis_arr[axis].iDir);
@@ -854,14 +854,14 @@ namespace TallaNia
                     break;
 
                 case 61:
-                    if (FnReadBit(125, 0, 0) == true)
+                    if (FnReadBit(IN.CARRY_OUT_DOOR, 0, IN.ON) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
                     }
                     else if (PbFn_Dll.GetCurTicks() > lCarryOneTime + FrmCarryPara.bg_move.sys_para.fCarryOutOtm*1000)
                     {
-                        FnSetMsg_Dll(2, 906,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.BOARD_OUT_OTM,true);
                         chkArmTimFlg = true;
                         chkArmFlg = true;
                         iCarryOneCase = 0;
@@ -871,9 +871,9 @@ namespace TallaNia
                 case 62:
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit2(125,0) == true)
+                        if (FnReadBit2(IN.CARRY_OUT_DOOR, IN.ON) == true)
                         {
-                            FnWriteBit(110, 1);
+                            FnWriteBit(OUT.HAVE_BOARD, OUT.ON);
                             iCarryOneCase++;
                         }
                         else
@@ -884,23 +884,23 @@ namespace TallaNia
                     break;
 
                 case 63:
-                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                    if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                     {
-                        FnWriteBit(106, 0);
+                        FnWriteBit(OUT.CARRY_MID_GO, OUT.OFF);
                     }
                     else
                     {
                         axis = FrmCarryPara.bg_move.sys_para.iCarrtType_up;
                         FnDecStop_Dll(axis);
                     }
-                    FnSetMsg_Dll(13, 916,true);
+                    FnSetMsg_Dll(LEVEL.SHOM_MSG, (int)MSG.WAIT_PRO_OUT,true);
                     iCarryOneCase++;
                     break;
 
                 case 64:
                     // Waits with no timeout for bit 127 before the conveyor restarts to move the
                     // board out.
-                    if (FnReadBit(127, 0, 0) == true)
+                    if (FnReadBit(IN.NEED_BOARD, 0, IN.ON) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
@@ -910,11 +910,11 @@ namespace TallaNia
                 case 65:
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit2(127,0) == true)
+                        if (FnReadBit2(IN.NEED_BOARD, IN.ON) == true)
                         {
-                            if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                            if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                             {
-                                FnWriteBit(106, 1);
+                                FnWriteBit(OUT.CARRY_MID_GO, OUT.ON);
                                 lCarryOneTime = PbFn_Dll.GetCurTicks();
                                 iCarryOneCase++;
                             }
@@ -940,14 +940,14 @@ namespace TallaNia
                     break;
 
                 case 66:
-                    if (FnReadBit(125, 0, 1) == true)
+                    if (FnReadBit(IN.CARRY_OUT_DOOR, 0, IN.OFF) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
                     }
                     else if (PbFn_Dll.GetCurTicks() > lCarryOneTime + FrmCarryPara.bg_move.sys_para.fCarryOutOtm*1000)
                     {
-                        FnSetMsg_Dll(2, 906,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.BOARD_OUT_OTM,true);
                         chkArmTimFlg = true;
                         chkArmFlg = true;
                         iCarryOneCase = 0;
@@ -957,9 +957,9 @@ namespace TallaNia
                 case 67:
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit2(125,1) == true)
+                        if (FnReadBit2(IN.CARRY_OUT_DOOR, IN.OFF) == true)
                         {
-                            FnWriteBit(110, 0);
+                            FnWriteBit(OUT.HAVE_BOARD, OUT.OFF);
                             lCarryOneTime = PbFn_Dll.GetCurTicks();
                             iCarryOneCase = 73;
                         }
@@ -975,10 +975,10 @@ namespace TallaNia
                     // board clears sensor 125, then stops, and the cycle returns to step 5.
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + FrmCarryPara.bg_move.sys_para.fCarryOutDly*1000)
                     {
-                        FnWriteBit(110, 0);
-                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == 2)
+                        FnWriteBit(OUT.HAVE_BOARD, OUT.OFF);
+                        if (FrmCarryPara.bg_move.sys_para.iCarrtType_up == CarryType.IO)
                         {
-                            FnWriteBit(106, 0);
+                            FnWriteBit(OUT.CARRY_MID_GO, OUT.OFF);
                         }
                         else
                         {
@@ -990,7 +990,7 @@ namespace TallaNia
                     break;
 
                 case 85:
-                    if (FnReadBit(126, 0, 0) == true)
+                    if (FnReadBit(IN.HAVE_BOARD, 0, IN.ON) == true)
                     {
                         lCarryOneTime = PbFn_Dll.GetCurTicks();
                         iCarryOneCase++;
@@ -1000,7 +1000,7 @@ namespace TallaNia
                 case 86:
                     if (PbFn_Dll.GetCurTicks() > lCarryOneTime + 20)
                     {
-                        if (FnReadBit(126, 0, 0) == true)
+                        if (FnReadBit(IN.HAVE_BOARD, 0, IN.ON) == true)
                         {
                             bEndScanCodeFlg = false;
                             bStartScanCodeFlg = true;
@@ -1024,7 +1024,7 @@ namespace TallaNia
                     }
                     else if (PbFn_Dll.GetCurTicks() - lCarryOneTime > 10000)
                     {
-                        FnSetMsg_Dll(2, 904, true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.KEYENCE_FIND_CODE_OTM, true);
                         iCarryOneCase = 0;
                     }
                     break;
@@ -1073,18 +1073,18 @@ namespace TallaNia
                             // Carry steps 25 and 30 wait for 0, so the board sequence waits too
                             // until something resets this case.
                             iVALVARIXMesCase = -1;
-                            FnSetMsg_Dll(2, 2157,true);
+                            FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.ZX_MES_ERR2,true);
                         }
                     }
                     else
                     {
                         iVALVARIXMesCase = -1;
-                        FnSetMsg_Dll(2, 2156,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.ZX_MES_ERR1,true);
                     }
                     break;
 
                 case 2:
-                    iScanCodeType = 2;
+                    iScanCodeType = ScanCodeType.ScanCutFile;
                     bStartScanCodeFlg = true;
                     lVALVARIXMesTime = PbFn_Dll.GetCurTicks();
                     iVALVARIXMesCase++;
@@ -1098,7 +1098,7 @@ namespace TallaNia
                     }
                     else if (PbFn_Dll.GetCurTicks() > lVALVARIXMesTime + 10000)
                     {
-                        FnSetMsg_Dll(2, 2033,true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, 2033,true);
                     }
                     break;
 
@@ -1157,13 +1157,13 @@ namespace TallaNia
                         else
                         {
                             iVALVARIXMesCase = -1;
-                            FnSetMsg_Dll(2, 2157,true);
+                            FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.ZX_MES_ERR2,true);
                         }
                     }
                     else
                     {
                         iVALVARIXMesCase = -1;
-                        FnSetMsg_Dll(2, 2156, true);
+                        FnSetMsg_Dll(LEVEL.ALM_STOP, (int)MSG.ZX_MES_ERR1, true);
                     }
                     break;
 

@@ -34,14 +34,14 @@ namespace TallaNia
 				// saved.
 				bg_move.sys_para.iUseAxisNum = this.cmbUseAxisNum.SelectedIndex;
 				bg_move.sys_para.iCarrtType_up = this.cmbCarryType_up.SelectedIndex;
-				// The track 1 speeds live in axis_arr[3]. Text the operator types is parsed with
+				// The track 1 speeds live in axis_arr[AXIS.AXIS_1]. Text the operator types is parsed with
 				// the current culture, so a non-number throws and leaves later fields unchanged.
-				bg_move.axis_arr[3].fStartSpdAxis01 = Convert.ToSingle(cmbStartSpdAxis01.Text);
-				bg_move.axis_arr[3].fAddSpdAxis01 = Convert.ToSingle(cmbAddSpdAxis01.Text);
-				bg_move.axis_arr[3].fLSpdAxis01 = Convert.ToSingle(cmbLSpdAxis01.Text);
-				bg_move.axis_arr[3].fMSpdAxis01 = Convert.ToSingle(cmbMSpdAxis01.Text);
-				bg_move.axis_arr[3].fHSpdAxis01 = Convert.ToSingle(cmbHSpdAxis01.Text);
-				bg_move.axis_arr[3].iDir = this.cmbAxisDir01.SelectedIndex;
+				bg_move.axis_arr[AXIS.AXIS_1].fStartSpdAxis01 = Convert.ToSingle(cmbStartSpdAxis01.Text);
+				bg_move.axis_arr[AXIS.AXIS_1].fAddSpdAxis01 = Convert.ToSingle(cmbAddSpdAxis01.Text);
+				bg_move.axis_arr[AXIS.AXIS_1].fLSpdAxis01 = Convert.ToSingle(cmbLSpdAxis01.Text);
+				bg_move.axis_arr[AXIS.AXIS_1].fMSpdAxis01 = Convert.ToSingle(cmbMSpdAxis01.Text);
+				bg_move.axis_arr[AXIS.AXIS_1].fHSpdAxis01 = Convert.ToSingle(cmbHSpdAxis01.Text);
+				bg_move.axis_arr[AXIS.AXIS_1].iDir = this.cmbAxisDir01.SelectedIndex;
 				bg_move.sys_para.fCarryMidDly = Convert.ToSingle(cmbCarryMidDly.Text);
 				bg_move.sys_para.fCarryOutDly = Convert.ToSingle(cmbCarryOutDly.Text);
 				bg_move.sys_para.fCarryInOtm = Convert.ToSingle(cmbCarryInOtm.Text);
@@ -61,12 +61,12 @@ namespace TallaNia
 				// may not read back the same.
 				SetContentValue(path, "PublicSet", "iUseAxisNum", bg_move.sys_para.iUseAxisNum.ToString());
 				SetContentValue(path, "PublicSet", "iCarrtType_up", bg_move.sys_para.iCarrtType_up.ToString());
-				SetContentValue(path, "PublicSet", "fStartSpdAxis01", bg_move.axis_arr[3].fStartSpdAxis01.ToString());
-				SetContentValue(path, "PublicSet", "fAddSpdAxis01", bg_move.axis_arr[3].fAddSpdAxis01.ToString());
-				SetContentValue(path, "PublicSet", "fLSpdAxis01", bg_move.axis_arr[3].fLSpdAxis01.ToString());
-				SetContentValue(path, "PublicSet", "fMSpdAxis01", bg_move.axis_arr[3].fMSpdAxis01.ToString());
-				SetContentValue(path, "PublicSet", "fHSpdAxis01", bg_move.axis_arr[3].fHSpdAxis01.ToString());
-				SetContentValue(path, "PublicSet", "iDir", bg_move.axis_arr[3].iDir.ToString());
+				SetContentValue(path, "PublicSet", "fStartSpdAxis01", bg_move.axis_arr[AXIS.AXIS_1].fStartSpdAxis01.ToString());
+				SetContentValue(path, "PublicSet", "fAddSpdAxis01", bg_move.axis_arr[AXIS.AXIS_1].fAddSpdAxis01.ToString());
+				SetContentValue(path, "PublicSet", "fLSpdAxis01", bg_move.axis_arr[AXIS.AXIS_1].fLSpdAxis01.ToString());
+				SetContentValue(path, "PublicSet", "fMSpdAxis01", bg_move.axis_arr[AXIS.AXIS_1].fMSpdAxis01.ToString());
+				SetContentValue(path, "PublicSet", "fHSpdAxis01", bg_move.axis_arr[AXIS.AXIS_1].fHSpdAxis01.ToString());
+				SetContentValue(path, "PublicSet", "iDir", bg_move.axis_arr[AXIS.AXIS_1].iDir.ToString());
 				SetContentValue(path, "PublicSet", "CarryMidDly", bg_move.sys_para.fCarryMidDly.ToString());
 				SetContentValue(path, "PublicSet", "CarryOutDly", bg_move.sys_para.fCarryOutDly.ToString());
 				SetContentValue(path, "PublicSet", "CarryInOtm", bg_move.sys_para.fCarryInOtm.ToString());
@@ -87,13 +87,13 @@ namespace TallaNia
 				this.cmbCarryType_up.SelectedIndex = bg_move.sys_para.iCarrtType_up;
 				// The same guard is needed here, since the form can be shown before any file was
 				// read.
-				if (bg_move.axis_arr[3] == null) bg_move.axis_arr[3] = new AxisPara();
-				cmbStartSpdAxis01.Text = bg_move.axis_arr[3].fStartSpdAxis01.ToString();
-				cmbAddSpdAxis01.Text = bg_move.axis_arr[3].fAddSpdAxis01.ToString();
-				cmbLSpdAxis01.Text = bg_move.axis_arr[3].fLSpdAxis01.ToString();
-				cmbMSpdAxis01.Text = bg_move.axis_arr[3].fMSpdAxis01.ToString();
-				cmbHSpdAxis01.Text = bg_move.axis_arr[3].fHSpdAxis01.ToString();
-				this.cmbAxisDir01.SelectedIndex = bg_move.axis_arr[3].iDir;
+				if (bg_move.axis_arr[AXIS.AXIS_1] == null) bg_move.axis_arr[AXIS.AXIS_1] = new AxisPara();
+				cmbStartSpdAxis01.Text = bg_move.axis_arr[AXIS.AXIS_1].fStartSpdAxis01.ToString();
+				cmbAddSpdAxis01.Text = bg_move.axis_arr[AXIS.AXIS_1].fAddSpdAxis01.ToString();
+				cmbLSpdAxis01.Text = bg_move.axis_arr[AXIS.AXIS_1].fLSpdAxis01.ToString();
+				cmbMSpdAxis01.Text = bg_move.axis_arr[AXIS.AXIS_1].fMSpdAxis01.ToString();
+				cmbHSpdAxis01.Text = bg_move.axis_arr[AXIS.AXIS_1].fHSpdAxis01.ToString();
+				this.cmbAxisDir01.SelectedIndex = bg_move.axis_arr[AXIS.AXIS_1].iDir;
 				this.cmbCarryMidDly.Text = bg_move.sys_para.fCarryMidDly.ToString();
 				this.cmbCarryOutDly.Text = bg_move.sys_para.fCarryOutDly.ToString();
 				this.cmbCarryInOtm.Text = bg_move.sys_para.fCarryInOtm.ToString();
@@ -120,15 +120,15 @@ namespace TallaNia
 					//传送轨道参数
 					bg_move.sys_para.iUseAxisNum = Convert.ToInt32(FrmCarryPara.GetContentValue(path, "PublicSet", "iUseAxisNum", "0"));
 					bg_move.sys_para.iCarrtType_up = Convert.ToInt32(FrmCarryPara.GetContentValue(path, "PublicSet", "iCarrtType_up", "0"));
-					// The axis_arr[3] entry is created before its fields are written, because they
+					// The axis_arr[AXIS.AXIS_1] entry is created before its fields are written, because they
 					// would throw on null.
-					if (bg_move.axis_arr[3] == null) bg_move.axis_arr[3] = new AxisPara();
-					bg_move.axis_arr[3].fStartSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fStartSpdAxis01", "0"));
-					bg_move.axis_arr[3].fAddSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fAddSpdAxis01", "0"));
-					bg_move.axis_arr[3].fLSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fLSpdAxis01", "0"));
-					bg_move.axis_arr[3].fMSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fMSpdAxis01", "0"));
-					bg_move.axis_arr[3].fHSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fHSpdAxis01", "0"));
-					bg_move.axis_arr[3].iDir = Convert.ToInt16(FrmCarryPara.GetContentValue(path, "PublicSet", "iDir", "0"));
+					if (bg_move.axis_arr[AXIS.AXIS_1] == null) bg_move.axis_arr[AXIS.AXIS_1] = new AxisPara();
+					bg_move.axis_arr[AXIS.AXIS_1].fStartSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fStartSpdAxis01", "0"));
+					bg_move.axis_arr[AXIS.AXIS_1].fAddSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fAddSpdAxis01", "0"));
+					bg_move.axis_arr[AXIS.AXIS_1].fLSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fLSpdAxis01", "0"));
+					bg_move.axis_arr[AXIS.AXIS_1].fMSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fMSpdAxis01", "0"));
+					bg_move.axis_arr[AXIS.AXIS_1].fHSpdAxis01 = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "fHSpdAxis01", "0"));
+					bg_move.axis_arr[AXIS.AXIS_1].iDir = Convert.ToInt16(FrmCarryPara.GetContentValue(path, "PublicSet", "iDir", "0"));
 					bg_move.sys_para.fCarryMidDly = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryMidDly", "0.5"));
 					bg_move.sys_para.fCarryOutDly = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryOutDly", "0.5"));
 					bg_move.sys_para.fCarryInOtm = Convert.ToSingle(FrmCarryPara.GetContentValue(path, "PublicSet", "CarryInOtm", "30"));
@@ -276,8 +276,8 @@ namespace TallaNia
 		private void btnScanCodeTest_Click(object sender, EventArgs e)
 		{
 			// The scan type is set before the start flag, so whatever reacts to the flag sees type
-			// 3.
-			bg_move.iScanCodeType = 3;
+			// StringCutFile.
+			bg_move.iScanCodeType = ScanCodeType.StringCutFile;
 			bg_move.bStartScanCodeFlg = true;
 		}
 	}
